@@ -237,7 +237,7 @@ namespace MakePassword
             }
 
             //最後の改行を取り除く
-            str.Length = str.Length - 2;
+            str.Length = str.Length - Environment.NewLine.Length;
             
             txtPswList.Text = txtPswList.Text + str.ToString();
 
