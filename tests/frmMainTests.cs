@@ -71,43 +71,35 @@ namespace MakePassword.Tests
         public void Generate_CancelLeavesListEmpty()
         {
             Ctl<TextBox>("txtPswNum").Text = "9999";
-            Timer timer = new Timer { Interval = 100 };
+            Press("btnMakePassword", prog => ((Button)prog.Controls.Find("btnCancel", true)[0]).PerformClick());
+
+            Assert.Equal("", Ctl<TextBox>("txtPswList").Text);
+            Application.OpenForms.OfType<frmProgress>().Single().Close();
+        }
+
+        //ボタンを押し、その間に開いたフォーム（進捗・確認・エラー）を操作する
+        private void Press(string button, Action<Form> onOpen)
+        {
+            Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                frmProgress prog = Application.OpenForms.OfType<frmProgress>().FirstOrDefault();
-                if (prog != null)
+                Form opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm);
+                if (opened != null)
                 {
                     timer.Stop();
-                    ((Button)prog.Controls.Find("btnCancel", true)[0]).PerformClick();
+                    onOpen(opened);
                 }
             };
             timer.Start();
-
-            Ctl<Button>("btnMakePassword").PerformClick();
-
-            Assert.False(timer.Enabled);
-            Assert.Equal("", Ctl<TextBox>("txtPswList").Text);
-            Application.OpenForms.OfType<frmProgress>().Single().Close();
+            Ctl<Button>(button).PerformClick();
+            timer.Stop();
         }
 
         //ボタンを押し、開いた確認・エラーの箱に答える。箱の見出しを返す
         private string Answer(DialogResult answer, string button)
         {
             string caption = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm);
-                if (box != null)
-                {
-                    timer.Stop();
-                    caption = box.Text;
-                    box.DialogResult = answer;
-                }
-            };
-            timer.Start();
-            Ctl<Button>(button).PerformClick();
-            timer.Stop();
+            Press(button, box => { caption = box.Text; box.DialogResult = answer; });
             return caption;
         }
 
