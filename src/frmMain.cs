@@ -49,36 +49,36 @@ namespace MakePassword
             try
             {
                 //既に保存している設定内容をメインフォームに反映させる
-                FileStream fs =
+                using (FileStream fs =
                   new FileStream(
                       strIniFile,
                       FileMode.Open,
-                      FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs, Encoding.UTF8);
-                MakePasswordSettings st = new MakePasswordSettings();
-                // Fields are read in the same order and types WriteSetting writes them; change
-                // both together.
-                st.cboPswCharLenght = br.ReadString();
-                st.txtPswNum = br.ReadString();
-                st.chkPswNum = br.ReadBoolean();
-                st.chkPswLow = br.ReadBoolean();
-                st.chkPswBig = br.ReadBoolean();
-                st.chkPswSign = br.ReadBoolean();
-                st.txtPswSignChr = br.ReadString();
-                st.chkNeedSign = br.ReadBoolean();
-                st.cboPswSignLength = br.ReadString();
+                      FileAccess.Read))
+                {
+                    BinaryReader br = new BinaryReader(fs, Encoding.UTF8);
+                    MakePasswordSettings st = new MakePasswordSettings();
+                    // Fields are read in the same order and types WriteSetting writes them; change
+                    // both together.
+                    st.cboPswCharLenght = br.ReadString();
+                    st.txtPswNum = br.ReadString();
+                    st.chkPswNum = br.ReadBoolean();
+                    st.chkPswLow = br.ReadBoolean();
+                    st.chkPswBig = br.ReadBoolean();
+                    st.chkPswSign = br.ReadBoolean();
+                    st.txtPswSignChr = br.ReadString();
+                    st.chkNeedSign = br.ReadBoolean();
+                    st.cboPswSignLength = br.ReadString();
 
-                this.cboPswCharLenght.Text = st.cboPswCharLenght;
-                this.txtPswNum.Text = st.txtPswNum;
-                this.chkPswNum.Checked = st.chkPswNum;
-                this.chkPswLow.Checked = st.chkPswLow;
-                this.chkPswBig.Checked = st.chkPswBig;
-                this.chkPswSign.Checked = st.chkPswSign;
-                this.txtPswSignChr.Text = st.txtPswSignChr;
-                this.chkNeedSign.Checked = st.chkNeedSign;
-                this.cboPswSignLength.Text = st.cboPswSignLength;
-
-                fs.Close();
+                    this.cboPswCharLenght.Text = st.cboPswCharLenght;
+                    this.txtPswNum.Text = st.txtPswNum;
+                    this.chkPswNum.Checked = st.chkPswNum;
+                    this.chkPswLow.Checked = st.chkPswLow;
+                    this.chkPswBig.Checked = st.chkPswBig;
+                    this.chkPswSign.Checked = st.chkPswSign;
+                    this.txtPswSignChr.Text = st.txtPswSignChr;
+                    this.chkNeedSign.Checked = st.chkNeedSign;
+                    this.cboPswSignLength.Text = st.cboPswSignLength;
+                }
             }
             catch
             {
@@ -206,12 +206,13 @@ namespace MakePassword
                 if (MakedPasswordList.IndexOf(MakedPassword) == -1)
                 {
                     MakedPasswordList.Add(MakedPassword);
-                    // DoEvents lets the progress form repaint and its cancel flag change while the
-                    // loop runs on the UI thread.
-                    Application.DoEvents();
 
                     frmProg.prgMakePsw.Value +=1;
                 }
+
+                // DoEvents lets the progress form repaint and its cancel flag change while the
+                // loop runs on the UI thread, also while it draws only duplicates.
+                Application.DoEvents();
 
                 //必要数分のパスワード作成出来たか？
                 if (Convert.ToInt32(txtPswNum.Text) <= MakedPasswordList.Count())
@@ -533,7 +534,8 @@ namespace MakePassword
                     //何文字目に記号を挿入するのか。再計算部分開始
                     // a * (n_1 - 1) + b * (n_2 - 1) + c * ( n_3 - 1 ) .... ";
 
-                    if (dblReturnVal * (Convert.ToInt32(cboPswCharLenght.Text) - 1) > 0)
+                    //全て記号の場合は、記号の配置位置は1通りなので増やさない
+                    if (dblReturnVal * (Convert.ToInt32(cboPswCharLenght.Text) - 1) > 0 && Convert.ToInt32(cboPswSignLength.Text) < Convert.ToInt32(cboPswCharLenght.Text))
                     {
                         //ここまでの結果で（文字数による掛数+記号の配置位置数）分増やせる
                         dblReturnVal = dblReturnVal * (Convert.ToInt32(cboPswCharLenght.Text) - 1);
@@ -583,29 +585,30 @@ namespace MakePassword
 
             try
             {
-                FileStream fs =
+                using (FileStream fs =
                   new FileStream(
                       strIniFile,
                       FileMode.Create,
-                      FileAccess.Write);
-                BinaryWriter bw = new BinaryWriter(fs, Encoding.UTF8);
-                // A null string would make BinaryWriter throw, so empty text is written instead
-                // and loading still reads back nine fields.
-                bw.Write(st.cboPswCharLenght ?? "");
-                bw.Write(st.txtPswNum ?? "");
-                bw.Write(st.chkPswNum);
-                bw.Write(st.chkPswLow);
-                bw.Write(st.chkPswBig);
-                bw.Write(st.chkPswSign);
-                bw.Write(st.txtPswSignChr ?? "");
-                bw.Write(st.chkNeedSign);
-                bw.Write(st.cboPswSignLength ?? "");
-                bw.Flush();
-                // Any write failure is ignored; generation carries on without saved settings.
-                fs.Close();
+                      FileAccess.Write))
+                {
+                    BinaryWriter bw = new BinaryWriter(fs, Encoding.UTF8);
+                    // A null string would make BinaryWriter throw, so empty text is written instead
+                    // and loading still reads back nine fields.
+                    bw.Write(st.cboPswCharLenght ?? "");
+                    bw.Write(st.txtPswNum ?? "");
+                    bw.Write(st.chkPswNum);
+                    bw.Write(st.chkPswLow);
+                    bw.Write(st.chkPswBig);
+                    bw.Write(st.chkPswSign);
+                    bw.Write(st.txtPswSignChr ?? "");
+                    bw.Write(st.chkNeedSign);
+                    bw.Write(st.cboPswSignLength ?? "");
+                    bw.Flush();
+                }
             }
             catch
             {
+                // Any write failure is ignored; generation carries on without saved settings.
             }
         }
 

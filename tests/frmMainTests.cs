@@ -120,6 +120,10 @@ namespace MakePassword.Tests
             Ctl<ComboBox>("cboPswSignLength").Text = "02";
             Assert.Equal("450個", Ctl<Label>("lblMakePswMax").Text);
 
+            // 必須3 = 文字数3: 全て記号 5 ^ 3 で、配置位置は1通り
+            Ctl<ComboBox>("cboPswSignLength").Text = "03";
+            Assert.Equal("125個", Ctl<Label>("lblMakePswMax").Text);
+
             // 記号のみ 5 ^ 3
             Ctl<CheckBox>("chkPswNum").Checked = false;
             Assert.Equal("125個", Ctl<Label>("lblMakePswMax").Text);
