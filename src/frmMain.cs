@@ -123,16 +123,16 @@ namespace MakePassword
 
             if (chkPswLow.Checked) //小文字
             {
-                foreach (string num in CharAlphabet)
+                foreach (string alphabet in CharAlphabet)
                 {
-                    PasswordList.Add(num.ToLower());
+                    PasswordList.Add(alphabet.ToLower());
                 }
             }
             if (chkPswBig.Checked) //大文字
             {
-                foreach (string num in CharAlphabet)
+                foreach (string alphabet in CharAlphabet)
                 {
-                    PasswordList.Add(num.ToUpper());
+                    PasswordList.Add(alphabet.ToUpper());
                 }
             }
             if (chkPswSign.Checked) //記号
@@ -427,7 +427,7 @@ namespace MakePassword
         {
             // Clearing Items resets the text, so the old value is kept here and set back
             // afterwards.
-            string intWk = cboPswSignLength.Text;
+            string strWK = cboPswSignLength.Text;
             //パスワードに含まれる記号数を指定 入力欄クリア
             cboPswSignLength.Items.Clear();
 
@@ -438,7 +438,7 @@ namespace MakePassword
             }
 
             //コンボボックスの選択を戻す。
-            cboPswSignLength.Text = intWk;
+            cboPswSignLength.Text = strWK;
 
             //選択が出来なかったの場合は、最初の値を選択する
             if (cboPswSignLength.SelectedIndex < 0)
