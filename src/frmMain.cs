@@ -304,7 +304,7 @@ namespace MakePassword
             try
             {
                 // 作成するパスワードの個数が数値ではない場合
-                int num = int.Parse(txtPswNum.Text);
+                int.Parse(txtPswNum.Text);
             }
             catch
             {
@@ -521,7 +521,7 @@ namespace MakePassword
                 }
                 else if (chkPswSign.Checked && chkNeedSign.Checked)//記号が必要な場合  記号の個数 ^  使用用する記号の数 * 使用する記号以外の①文字数 ^ 使用する記号以外の②文字数
                 {
-                    // Example: 5 signs, 2 required, 62 other characters, length 10: 5^2 * 62^8 *
+                    // Example: 5 signs, 2 required, 61 other characters, length 10: 5^2 * 61^8 *
                     // (10 - 1).
                     dblReturnVal = Math.Pow(txtPswSignChr.Text.Length, Convert.ToInt32(cboPswSignLength.Text));
                     // When the pool is empty the product would be zero, so the multiply is
