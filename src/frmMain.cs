@@ -110,14 +110,14 @@ namespace MakePassword
 
             txtPswList.Text = "";
 
-            List<string> PasswordList = new List<string>();
+            List<string> PasswordCharList = new List<string>();
 
             //使用用する文字列一覧作成
             if (chkPswNum.Checked) //数字
             {
                 for (int i = 0; i < NumList.Length; i++)
                 {
-                    PasswordList.Add(NumList[i]);
+                    PasswordCharList.Add(NumList[i]);
                 }
             }
 
@@ -125,21 +125,21 @@ namespace MakePassword
             {
                 foreach (string alphabet in CharAlphabet)
                 {
-                    PasswordList.Add(alphabet.ToLower());
+                    PasswordCharList.Add(alphabet.ToLower());
                 }
             }
             if (chkPswBig.Checked) //大文字
             {
                 foreach (string alphabet in CharAlphabet)
                 {
-                    PasswordList.Add(alphabet.ToUpper());
+                    PasswordCharList.Add(alphabet.ToUpper());
                 }
             }
             if (chkPswSign.Checked) //記号
             {
                 foreach (char chr in txtPswSignChr.Text)
                 {
-                    PasswordList.Add(chr.ToString());
+                    PasswordCharList.Add(chr.ToString());
                 }
             }
 
@@ -154,8 +154,8 @@ namespace MakePassword
                 // parses it.
                 for (int j = 0; j < Convert.ToInt32(cboPswCharLenght.Text); j++)
                 {
-                    int i = NextRandom(0, PasswordList.Count);
-                    MakedPassword = MakedPassword + PasswordList[i];
+                    int i = NextRandom(0, PasswordCharList.Count);
+                    MakedPassword = MakedPassword + PasswordCharList[i];
                 }
 
                 // Enabled is checked as well because ChangeMaxPswNum disables chkNeedSign when
